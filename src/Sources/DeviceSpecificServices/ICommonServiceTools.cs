@@ -1,0 +1,7 @@
+namespace CommonServiceTools
+{
+    public interface ICommonServiceTools
+    {
+        void InitConnection();
+    }
+}
