@@ -1,5 +1,4 @@
 using RENLAVO.SysDev.Architecture;
-using CommonServiceTools;
 
 namespace CommonServiceTools
 {
